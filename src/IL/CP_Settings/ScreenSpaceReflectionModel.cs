@@ -1,0 +1,21 @@
+using System;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+
+namespace IL.UnityEngine.PostProcessing {
+    public static class ScreenSpaceReflectionModel {
+        public static event ILContext.Manipulator Reset {
+            add { HookEndpointManager.Modify<On.UnityEngine.PostProcessing.ScreenSpaceReflectionModel.hook_Reset>(typeof(global::UnityEngine.PostProcessing.ScreenSpaceReflectionModel).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.PostProcessing.ScreenSpaceReflectionModel.hook_Reset>(typeof(global::UnityEngine.PostProcessing.ScreenSpaceReflectionModel).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+        }
+        public static event ILContext.Manipulator ctor {
+            add { HookEndpointManager.Modify<On.UnityEngine.PostProcessing.ScreenSpaceReflectionModel.hook_ctor>(typeof(global::UnityEngine.PostProcessing.ScreenSpaceReflectionModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.UnityEngine.PostProcessing.ScreenSpaceReflectionModel.hook_ctor>(typeof(global::UnityEngine.PostProcessing.ScreenSpaceReflectionModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
+        }
+    }
+}
