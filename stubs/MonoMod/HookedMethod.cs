@@ -71,7 +71,6 @@ namespace MonoMod.RuntimeDetour
                     return;
                 if (patched)
                     harmony.Unpatch(method, transpiler);
-                patched = false;
                 if (wanted)
                     harmony.Patch(method, transpiler: new HarmonyMethod(transpiler));
                 patched = wanted;
