@@ -13,6 +13,7 @@ On.UnityEngine.PostProcessing.AmbientOcclusionComponent.hook_GetName hook = (ori
 On.UnityEngine.PostProcessing.AmbientOcclusionComponent.GetName += hook;
 Console.WriteLine("with the On hook:    " + component.GetName());
 
+// il.Instrs holds Lib.Harmony CodeInstructions: opcode (a System.Reflection.Emit OpCode) and operand are public fields.
 ILContext.Manipulator manipulator = il =>
 {
     foreach (var instruction in il.Instrs)
