@@ -4,10 +4,10 @@ namespace On.UnityEngine.PostProcessing
 
 	public static class DepthOfFieldComponent
 	{
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::UnityEngine.DepthTextureMode orig_GetCameraFlags(global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::UnityEngine.DepthTextureMode hook_GetCameraFlags(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_GetCameraFlags orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_GetCameraFlags GetCameraFlags
@@ -22,10 +22,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate float orig_CalculateFocalLength(global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate float hook_CalculateFocalLength(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_CalculateFocalLength orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_CalculateFocalLength CalculateFocalLength
@@ -40,10 +40,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate float orig_CalculateMaxCoCRadius(global::UnityEngine.PostProcessing.DepthOfFieldComponent self, int screenHeight);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate float hook_CalculateMaxCoCRadius(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_CalculateMaxCoCRadius orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self, int screenHeight);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_CalculateMaxCoCRadius CalculateMaxCoCRadius
@@ -58,10 +58,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CheckHistory(global::UnityEngine.PostProcessing.DepthOfFieldComponent self, int width, int height);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CheckHistory(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_CheckHistory orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self, int width, int height);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_CheckHistory CheckHistory
@@ -76,10 +76,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::UnityEngine.RenderTextureFormat orig_SelectFormat(global::UnityEngine.PostProcessing.DepthOfFieldComponent self, global::UnityEngine.RenderTextureFormat primary, global::UnityEngine.RenderTextureFormat secondary);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::UnityEngine.RenderTextureFormat hook_SelectFormat(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_SelectFormat orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self, global::UnityEngine.RenderTextureFormat primary, global::UnityEngine.RenderTextureFormat secondary);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_SelectFormat SelectFormat
@@ -94,10 +94,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Prepare(global::UnityEngine.PostProcessing.DepthOfFieldComponent self, global::UnityEngine.RenderTexture source, global::UnityEngine.Material uberMaterial, bool antialiasCoC, global::UnityEngine.Vector2 taaJitter, float taaBlending);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Prepare(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_Prepare orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self, global::UnityEngine.RenderTexture source, global::UnityEngine.Material uberMaterial, bool antialiasCoC, global::UnityEngine.Vector2 taaJitter, float taaBlending);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_Prepare Prepare
@@ -112,10 +112,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_OnDisable(global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_OnDisable(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_OnDisable orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_OnDisable OnDisable
@@ -130,10 +130,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.orig_ctor orig, global::UnityEngine.PostProcessing.DepthOfFieldComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.hook_ctor ctor
@@ -150,10 +150,10 @@ namespace On.UnityEngine.PostProcessing
 
 		public static class Uniforms
 		{
-			[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_cctor();
 
-			[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_cctor(global::On.UnityEngine.PostProcessing.DepthOfFieldComponent.Uniforms.orig_cctor orig);
 		}
 	}
@@ -267,10 +267,10 @@ namespace On.UnityEngine.PostProcessing
 
 	public static class DitheringComponent
 	{
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_LoadNoiseTextures(global::UnityEngine.PostProcessing.DitheringComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_LoadNoiseTextures(global::On.UnityEngine.PostProcessing.DitheringComponent.orig_LoadNoiseTextures orig, global::UnityEngine.PostProcessing.DitheringComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DitheringComponent.hook_LoadNoiseTextures LoadNoiseTextures
@@ -285,10 +285,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_OnDisable(global::UnityEngine.PostProcessing.DitheringComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_OnDisable(global::On.UnityEngine.PostProcessing.DitheringComponent.orig_OnDisable orig, global::UnityEngine.PostProcessing.DitheringComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DitheringComponent.hook_OnDisable OnDisable
@@ -303,10 +303,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Prepare(global::UnityEngine.PostProcessing.DitheringComponent self, global::UnityEngine.Material uberMaterial);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Prepare(global::On.UnityEngine.PostProcessing.DitheringComponent.orig_Prepare orig, global::UnityEngine.PostProcessing.DitheringComponent self, global::UnityEngine.Material uberMaterial);
 
 		public static event global::On.UnityEngine.PostProcessing.DitheringComponent.hook_Prepare Prepare
@@ -321,10 +321,10 @@ namespace On.UnityEngine.PostProcessing
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::UnityEngine.PostProcessing.DitheringComponent self);
 
-		[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.UnityEngine.PostProcessing.DitheringComponent.orig_ctor orig, global::UnityEngine.PostProcessing.DitheringComponent self);
 
 		public static event global::On.UnityEngine.PostProcessing.DitheringComponent.hook_ctor ctor
@@ -341,10 +341,10 @@ namespace On.UnityEngine.PostProcessing
 
 		public static class Uniforms
 		{
-			[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_cctor();
 
-			[System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_cctor(global::On.UnityEngine.PostProcessing.DitheringComponent.Uniforms.orig_cctor orig);
 		}
 	}
